@@ -106,6 +106,15 @@ public class LevelPartTests : HostTest {
     }
 
     [Fact]
+    public void AMeshWithAPolygonColliderAlreadyIsLeftAlone() {
+        Start("saveLvNumber=8");
+        host.scene.menuManager.levels[7].transform.GetChild(5).gameObject.AddComponent<PolygonCollider2D>();
+        Open(8);
+        Assert.Single(Find("meshObject").GetComponents<PolygonCollider2D>());
+        Assert.Equal(0, Find("meshObject").GetComponent<PolygonCollider2D>().pathCount);
+    }
+
+    [Fact]
     public void TheTutorialHandsRunTheirHints() {
         Start();
         Do("tap 1", "wait 1.3");

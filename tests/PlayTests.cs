@@ -52,6 +52,17 @@ public class PlayTests : HostTest {
     }
 
     [Fact]
+    public void FinishingLevelFiftyNineShowsTheSixtiethBackgroundUntilLevelSixtyIsDone() {
+        Start("saveLvNumber=59");
+        Open(59);
+        Do("enter finish", "wait 0.6");
+        Assert.True(host.scene.menuManager.bg60.activeSelf);
+        Do("wait 3", "enter finish", "wait 0.6");
+        Assert.False(host.scene.menuManager.bg60.activeSelf);
+        Assert.Equal("level61(Clone)", State()["loaded"]);
+    }
+
+    [Fact]
     public void FinishingLevelFourteenAsksOnceForARating() {
         Start("saveLvNumber=14");
         Open(14);
