@@ -20,34 +20,28 @@ public static class GameLevels {
             case 2:
                 doorScript door = GameScene.Solid("doorButton", level, new Vector3(1.5f, 0, 0)).AddComponent<doorScript>();
                 door.button = door.gameObject;
-                door.buttonOpenPos = GameScene.Make("buttonOpenPos", level).transform;
-                door.buttonOpenPos.localPosition = new Vector3(1.5f, -0.2f, 0);
+                door.buttonOpenPos = Point("buttonOpenPos", level, new Vector3(1.5f, -0.2f, 0));
                 door.door = GameScene.Solid("door", level, new Vector3(0, -2, 0));
-                door.doorOpenPos = GameScene.Make("doorOpenPos", level).transform;
-                door.doorOpenPos.localPosition = new Vector3(0, -1, 0);
+                door.doorOpenPos = Point("doorOpenPos", level, new Vector3(0, -1, 0));
                 break;
             case 3:
                 door2Script door2 = GameScene.Solid("doorButton", level, new Vector3(1.5f, 0, 0)).AddComponent<door2Script>();
                 door2.button = door2.gameObject;
-                door2.buttonOpenPos = GameScene.Make("buttonOpenPos", level).transform;
-                door2.buttonOpenPos.localPosition = new Vector3(1.5f, -0.2f, 0);
+                door2.buttonOpenPos = Point("buttonOpenPos", level, new Vector3(1.5f, -0.2f, 0));
                 door2.door = GameScene.Solid("door", level, new Vector3(0, -2, 0));
-                door2.doorOpenPos = GameScene.Make("doorOpenPos", level).transform;
-                door2.doorOpenPos.localPosition = new Vector3(0, -1, 0);
+                door2.doorOpenPos = Point("doorOpenPos", level, new Vector3(0, -1, 0));
                 GameScene.Solid("doorZone", level, new Vector3(-1, -1, 0)).AddComponent<zeminColliderDoor2>().door2collider = door2.gameObject;
                 break;
             case 4:
                 eziciScript crusher = GameScene.Make("crusher", level).AddComponent<eziciScript>();
                 crusher.ezici = GameScene.Solid("crusherHead", level, new Vector3(0, 2, 0));
-                crusher.cizgiPos = GameScene.Make("crusherLine", level).transform;
+                crusher.cizgiPos = Point("crusherLine", level, Vector3.zero);
                 break;
             case 5:
                 donerKeserScript blade = GameScene.Make("bladeRig", level).AddComponent<donerKeserScript>();
                 blade.donerKeser = GameScene.Solid("blade", level, new Vector3(0, 1, 0), "thorn");
-                blade.posAlt = GameScene.Make("bladeLow", level).transform;
-                blade.posAlt.localPosition = new Vector3(0, -1, 0);
-                blade.posUst = GameScene.Make("bladeHigh", level).transform;
-                blade.posUst.localPosition = new Vector3(0, 2, 0);
+                blade.posAlt = Point("bladeLow", level, new Vector3(0, -1, 0));
+                blade.posUst = Point("bladeHigh", level, new Vector3(0, 2, 0));
                 break;
             case 6:
                 GameScene.Solid("spikedBall", level, new Vector3(-1, 2, 0)).AddComponent<dikenliTopScript>();
@@ -61,6 +55,7 @@ public static class GameLevels {
             case 8:
                 // Two separate squares, each of two triangles, over consecutive vertex ranges.
                 Mesh mesh = new Mesh();
+                mesh.name = "twoSquares";
                 mesh.vertices = new[] {
                     new Vector3(-2, 0, 0), new Vector3(-1, 0, 0), new Vector3(-1, 1, 0), new Vector3(-2, 1, 0),
                     new Vector3(1, 0, 0), new Vector3(2, 0, 0), new Vector3(2, 1, 0), new Vector3(1, 1, 0)
@@ -82,5 +77,14 @@ public static class GameLevels {
                 break;
         }
         return level;
+    }
+
+    /// <summary>
+    /// An empty object that marks a place, as the open positions and lines are.
+    /// </summary>
+    static Transform Point(string name, GameObject level, Vector3 position) {
+        Transform point = GameScene.Make(name, level).transform;
+        point.localPosition = position;
+        return point;
     }
 }
