@@ -103,13 +103,20 @@ public class GameHost {
         int n;
         Button button;
         if (int.TryParse(name, out n))
-            button = n >= 1 && n <= GameScene.levelCount ? scene.menuManager.buttons[n - 1].transform.GetChild(0).GetComponent<Button>() : null;
+            button = n >= 1 && n <= GameScene.levelCount ? LevelButton(n) : null;
         else
             scene.buttons.TryGetValue(name, out button);
         if (button == null)
             Console.WriteLine("no button " + name);
         else if (!button.Press())
             Console.WriteLine("button " + name + " does not answer");
+    }
+
+    /// <summary>
+    /// The button that answers on level n's menu entry: the one on its first child.
+    /// </summary>
+    Button LevelButton(int n) {
+        return scene.menuManager.buttons[n - 1].transform.GetChild(0).GetComponent<Button>();
     }
 
     /// <summary>
@@ -167,7 +174,7 @@ public class GameHost {
         Console.WriteLine("level: " + menu.lvNumber);
         Console.WriteLine("saved: " + PlayerPrefs.GetInt("saveLvNumber"));
         Console.WriteLine("unlocked: " + string.Join(" ", Enumerable.Range(1, GameScene.levelCount)
-            .Where(n => menu.buttons[n - 1].transform.GetChild(0).GetComponent<Button>().enabled)));
+            .Where(n => LevelButton(n).enabled)));
         Console.WriteLine("loaded: " + (platform.childCount == 0 ? "none" : string.Join(" ", Enumerable.Range(0, platform.childCount).Select(i => platform.GetChild(i).name))));
         Console.WriteLine("camera: " + Angle(scene.fingerRotation.mainCam.transform.localEulerAngles.z));
         Console.WriteLine("gravity: " + Physics.gravity);

@@ -61,6 +61,13 @@ public abstract class HostTest : IDisposable {
         return Do("tap " + n, "wait 0.6");
     }
 
+    /// <summary>
+    /// The ad timer's clock: whole seconds since the instant that menuManager counts from.
+    /// </summary>
+    protected static int AdClock() {
+        return (int)(DateTime.UtcNow - new DateTime(1970, 1, 1, 8, 0, 0, DateTimeKind.Utc)).TotalSeconds;
+    }
+
     protected static void Near(float expected, float actual) {
         Assert.InRange(actual, expected - 0.02f, expected + 0.02f);
     }

@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -7,7 +6,7 @@ public class MenuTests : HostTest {
     [Fact]
     public void StartPlaysTheIntroStoresTheAdTimeAndSavesLevelOne() {
         Start();
-        int now = (int)(DateTime.UtcNow - new DateTime(1970, 1, 1, 8, 0, 0, DateTimeKind.Utc)).TotalSeconds;
+        int now = AdClock();
         Assert.InRange(PlayerPrefs.GetInt("targetTimePF"), now + 78, now + 80);
         Assert.DoesNotContain("levelTamamlandi", Do("wait 1.25"));
         Assert.Contains("sound: levelTamamlandi", Do("wait 0.15"));

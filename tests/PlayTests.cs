@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 using Xunit;
 
@@ -120,7 +119,7 @@ public class PlayTests : HostTest {
         string printed = Do("enter thorn");
         Assert.Contains("analytics: design Ad Showed\nad: shown", printed);
         Assert.True(printed.IndexOf("ad: shown") < printed.IndexOf("LevelFailed_001"));
-        int now = (int)(DateTime.UtcNow - new DateTime(1970, 1, 1, 8, 0, 0, DateTimeKind.Utc)).TotalSeconds;
+        int now = AdClock();
         Assert.InRange(PlayerPrefs.GetInt("targetTimePF"), now + 118, now + 120);
         Do("wait 1.3");
         Assert.DoesNotContain("ad: shown", Do("enter thorn"));

@@ -141,7 +141,7 @@ namespace UnityEngine {
             }
             foreach (MonoBehaviour script in Scripts())
                 Send(script, "FixedUpdate");
-            foreach (Rigidbody body in GameObject.all.Where(g => g.activeInHierarchy).SelectMany(g => g.components).OfType<Rigidbody>().ToArray())
+            foreach (Rigidbody body in Active<Rigidbody>())
                 body.Step(dt);
             foreach (MonoBehaviour script in Scripts())
                 Send(script, "Update");
@@ -152,9 +152,14 @@ namespace UnityEngine {
         }
 
         static IEnumerable<MonoBehaviour> Scripts() {
-            return GameObject.all.ToArray().Where(g => g.activeInHierarchy)
-                .SelectMany(g => g.components.ToArray()).OfType<MonoBehaviour>()
-                .Where(script => script.enabled && script.awoken && !script.destroyed);
+            return Active<MonoBehaviour>().Where(script => script.enabled && script.awoken && !script.destroyed);
+        }
+
+        /// <summary>
+        /// The components of type T on the objects that are active as the frame reaches them.
+        /// </summary>
+        static IEnumerable<T> Active<T>() {
+            return GameObject.all.ToArray().Where(g => g.activeInHierarchy).SelectMany(g => g.components.ToArray()).OfType<T>();
         }
 
         /// <summary>
