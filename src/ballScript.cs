@@ -216,7 +216,7 @@ public class ballScript : MonoBehaviour
                     GetComponent<Rigidbody>().useGravity = true;
 
                     // Reloads the same level: lvNumber was not changed on failure.
-                    GameObject newLevel = (GameObject)Instantiate(menuManagerScr.levels[menuManagerScr.lvNumber - 1], new Vector3(0, 0, 0), new Quaternion(0, 0, 0, 0));
+                    GameObject newLevel = (GameObject)Instantiate(menuManagerScr.levels[menuManagerScr.lvNumber - 1], new Vector3(0, 0, 0), menuManagerScr.levelPlatform.transform.rotation);
                     newLevel.transform.SetParent(menuManagerScr.levelPlatform.transform);
                     Destroy(fracture.gameObject);
                     LeanTween.alpha(menuManagerScr.tweenImage.GetComponent<RectTransform>(), 0, 0.5f);
@@ -257,7 +257,7 @@ public class ballScript : MonoBehaviour
                     Physics.gravity = new Vector3(0,-9.81f,0);
                     GetComponent<Rigidbody>().useGravity = true;
 
-                    GameObject newLevel = (GameObject)Instantiate(menuManagerScr.levels[menuManagerScr.lvNumber - 1], new Vector3(0, 0, 0), new Quaternion(0, 0, 0, 0));
+                    GameObject newLevel = (GameObject)Instantiate(menuManagerScr.levels[menuManagerScr.lvNumber - 1], new Vector3(0, 0, 0), menuManagerScr.levelPlatform.transform.rotation);
                     newLevel.transform.SetParent(menuManagerScr.levelPlatform.transform);
                     Destroy(fracture.gameObject);
                     LeanTween.alpha(menuManagerScr.tweenImage.GetComponent<RectTransform>(), 0, 0.5f);

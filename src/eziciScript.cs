@@ -30,13 +30,13 @@ public class eziciScript : MonoBehaviour {
                 soundManager.PlayOneShot(soundManagerScript.eziciCarpma);
             });
 
-        // Slam to cizgiPos in 0.3s, then after 1s rise back over 1s, then after 1s slam again and
-        // hand over to eziciFunc.
+        // Slam to cizgiPos in 0.3s, then after 1s rise back over 1s, then wait at the top for 1.3s
+        // and hand over to eziciFunc, which slams again from there.
         LeanTween.move(ezici, cizgiPos, 0.3f).setEase(LeanTweenType.easeInCubic).setOnComplete(() => {
 
             LeanTween.move(ezici, eziciPos, 1).setDelay(1).setOnComplete(() => {
 
-                LeanTween.move(ezici, cizgiPos, 0.3f).setEase(LeanTweenType.easeInCubic).setDelay(1)
+                LeanTween.move(ezici, eziciPos, 0.3f).setEase(LeanTweenType.easeInCubic).setDelay(1)
                 .setOnComplete(() => {
 
                     eziciFunc();
@@ -65,7 +65,7 @@ public class eziciScript : MonoBehaviour {
 
             LeanTween.move(ezici, eziciPos, 1).setDelay(1).setOnComplete(() => {
 
-                LeanTween.move(ezici, cizgiPos, 0.3f).setEase(LeanTweenType.easeInCubic).setDelay(1)
+                LeanTween.move(ezici, eziciPos, 0.3f).setEase(LeanTweenType.easeInCubic).setDelay(1)
                 .setOnComplete(() => {
 
                     eziciFunc();

@@ -442,8 +442,8 @@ public class menuManager : MonoBehaviour {
 			// The fade-out waits 0.2 s, so the cover stays fully over the newly shown level at
 			// first.
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			// Here the park and the scale reset wait 0.71 s, just past the 0.2 s wait plus the 0.5
-			// s fade. The other level openers use 0.51 s.
+			// The park and the scale reset wait 0.71 s, just past the 0.2 s wait plus the 0.5 s
+			// fade.
 			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
 			// Scale goes back to 1 so the next opener starts the cover from button size again.
 			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
@@ -461,8 +461,7 @@ public class menuManager : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Same sequence as lv01, but the cover is parked and its scale reset after 0.51 s. Every later
-	/// opener uses this timing.
+	/// Same sequence as lv01, with the second level's tutorial hand.
 	/// </summary>
 	public void lv02 () {
 		lvNumber = 2;
@@ -474,8 +473,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -499,8 +498,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -517,8 +516,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -535,8 +534,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -553,8 +552,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -571,8 +570,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -589,8 +588,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -607,8 +606,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -628,8 +627,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -646,8 +645,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -664,8 +663,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -682,8 +681,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -700,8 +699,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -718,8 +717,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -736,8 +735,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -754,8 +753,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -772,8 +771,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -790,8 +789,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -808,8 +807,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -826,8 +825,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -844,8 +843,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -862,8 +861,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -880,8 +879,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -898,8 +897,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -916,8 +915,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -934,8 +933,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -952,8 +951,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -970,8 +969,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -988,8 +987,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1006,8 +1005,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1024,8 +1023,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1042,8 +1041,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1060,8 +1059,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1078,8 +1077,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1096,8 +1095,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1114,8 +1113,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1132,8 +1131,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1150,8 +1149,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1168,8 +1167,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1186,8 +1185,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1204,8 +1203,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1222,8 +1221,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1240,8 +1239,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1258,8 +1257,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1276,8 +1275,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1294,8 +1293,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1312,8 +1311,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1330,8 +1329,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1348,8 +1347,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1366,8 +1365,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1384,8 +1383,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1402,8 +1401,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1420,8 +1419,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1438,8 +1437,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1456,8 +1455,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1474,8 +1473,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1492,8 +1491,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1510,8 +1509,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1531,8 +1530,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1549,8 +1548,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1567,8 +1566,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1585,8 +1584,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1603,8 +1602,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1621,8 +1620,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1639,8 +1638,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1657,8 +1656,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1675,8 +1674,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1693,8 +1692,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1711,8 +1710,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1729,8 +1728,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1747,8 +1746,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1765,8 +1764,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1783,8 +1782,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1801,8 +1800,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1819,8 +1818,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1837,8 +1836,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1855,8 +1854,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1873,8 +1872,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1891,8 +1890,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1909,8 +1908,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1927,8 +1926,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1945,8 +1944,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1963,8 +1962,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1981,8 +1980,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -1999,8 +1998,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -2017,8 +2016,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -2035,8 +2034,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -2053,8 +2052,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
@@ -2075,8 +2074,8 @@ public class menuManager : MonoBehaviour {
 			menu.SetActive (false);
 			level.SetActive (true);
 			LeanTween.alpha (menuLvTweenImage.GetComponent<RectTransform> (), 0, 0.5f).setDelay (0.2f);
-			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.51f);
-			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.51f);
+			LeanTween.move (menuLvTweenImage.gameObject, new Vector3 (4000, 0, 0), 0.01f).setDelay (0.71f);
+			LeanTween.scale (menuLvTweenImage.gameObject, new Vector3 (1, 1, 1), 0.51f).setDelay (0.71f);
 		});
 
 		GameObject tempObject = Instantiate(levels[lvNumber - 1],new Vector3(0,0,0),transform.rotation) as GameObject;
