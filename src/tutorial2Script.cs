@@ -1,5 +1,4 @@
 using UnityEngine;
-using LTUnity = LeanTween;
 
 public class tutorial2Script : MonoBehaviour
 {
@@ -12,10 +11,10 @@ public class tutorial2Script : MonoBehaviour
     {
         // The first pass runs once from Start, then moveHand repeats the same mid, left, mid,
         // right cycle forever.
-        LTUnity.moveLocal(gameObject, midPos, 1f).setOnComplete(() => {
-            LTUnity.moveLocal(gameObject, leftpos, 1f).setOnComplete(() => {
-                LTUnity.moveLocal(gameObject, midPos, 1f).setOnComplete(() => {
-                    LTUnity.moveLocal(gameObject, rightPos, 1f).setOnComplete(() => {
+        LeanTween.moveLocal(gameObject, midPos, 1f).setOnComplete(() => {
+            LeanTween.moveLocal(gameObject, leftpos, 1f).setOnComplete(() => {
+                LeanTween.moveLocal(gameObject, midPos, 1f).setOnComplete(() => {
+                    LeanTween.moveLocal(gameObject, rightPos, 1f).setOnComplete(() => {
                         moveHand();
                     });
                 });
@@ -33,11 +32,11 @@ public class tutorial2Script : MonoBehaviour
     /// </summary>
     void moveHand()
     {
-        LTUnity.moveLocal(gameObject, midPos, 1f).setOnComplete(() => {
+        LeanTween.moveLocal(gameObject, midPos, 1f).setOnComplete(() => {
 
-            LTUnity.moveLocal(gameObject, leftpos, 1f).setOnComplete(() => {
-                LTUnity.moveLocal(gameObject, midPos, 1f).setOnComplete(() => {
-                    LTUnity.moveLocal(gameObject, rightPos, 1f).setOnComplete(() => {
+            LeanTween.moveLocal(gameObject, leftpos, 1f).setOnComplete(() => {
+                LeanTween.moveLocal(gameObject, midPos, 1f).setOnComplete(() => {
+                    LeanTween.moveLocal(gameObject, rightPos, 1f).setOnComplete(() => {
                         moveHand();
                     });
                 });

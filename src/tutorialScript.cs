@@ -1,5 +1,4 @@
 using UnityEngine;
-using LTUnity = LeanTween;
 
 public class tutorialScript : MonoBehaviour
 {
@@ -10,15 +9,15 @@ public class tutorialScript : MonoBehaviour
     {
         // The hand slides to pos, fades out, snaps back to firstPos after a 0.2 second delay, then
         // loops.
-        LTUnity.moveLocal(gameObject, pos, 1.2f).setOnComplete(() => {
-            LTUnity.alpha(gameObject, 0, 0.4f).setOnComplete(() =>  
+        LeanTween.moveLocal(gameObject, pos, 1.2f).setOnComplete(() => {
+            LeanTween.alpha(gameObject, 0, 0.4f).setOnComplete(() =>  
             {
-                LTUnity.moveLocal(gameObject, firstPos, 0.001f).setDelay(0.2f).setOnComplete(() =>
+                LeanTween.moveLocal(gameObject, firstPos, 0.001f).setDelay(0.2f).setOnComplete(() =>
                 {
                     moveHand();
                     // The fade-in starts together with the next move, so the hand reappears while
                     // it travels.
-                    LTUnity.alpha(gameObject, 0.65f, 0.4f);
+                    LeanTween.alpha(gameObject, 0.65f, 0.4f);
                 });
             });
         });
@@ -34,13 +33,13 @@ public class tutorialScript : MonoBehaviour
     /// </summary>
     void moveHand()
     {
-        LTUnity.moveLocal(gameObject, pos, 1.2f).setOnComplete(() => {
-            LTUnity.alpha(gameObject, 0, 0.4f).setOnComplete(() =>
+        LeanTween.moveLocal(gameObject, pos, 1.2f).setOnComplete(() => {
+            LeanTween.alpha(gameObject, 0, 0.4f).setOnComplete(() =>
             {
-                LTUnity.moveLocal(gameObject, firstPos, 0.001f).setDelay(0.2f).setOnComplete(() =>
+                LeanTween.moveLocal(gameObject, firstPos, 0.001f).setDelay(0.2f).setOnComplete(() =>
                 {
                     moveHand();
-                    LTUnity.alpha(gameObject, 0.65f, 0.4f);
+                    LeanTween.alpha(gameObject, 0.65f, 0.4f);
                 });
             });
         });
