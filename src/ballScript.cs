@@ -111,7 +111,7 @@ public class ballScript : MonoBehaviour
                     Physics.gravity = new Vector3(0,-9.81f,0);
                     fingerRotationScr.angle = 0;
                     fingerRotationScr.diff = 0;
-                    GameObject newLevel = (GameObject)Instantiate(menuManagerScr.levels[menuManagerScr.lvNumber - 1], new Vector3(0, 0, 0), menuManagerScr.levelPlatform.transform.rotation);
+                    GameObject newLevel = Instantiate(menuManagerScr.levels[menuManagerScr.lvNumber - 1], new Vector3(0, 0, 0), menuManagerScr.levelPlatform.transform.rotation);
                     newLevel.transform.SetParent(menuManagerScr.levelPlatform.transform);
                     // The new level is parented first, so child 0 is still the old level. Destroy
                     // takes effect at the end of the frame.
@@ -199,7 +199,7 @@ public class ballScript : MonoBehaviour
             // change can start during the break animation.
             menuManagerScr.lvRestartButton.enabled = false;
             menuManagerScr.lvBackButton.enabled = false;
-            GameObject fracture = (GameObject)Instantiate(menuManagerScr.ballFracturePrefab, transform.position, transform.rotation);
+            GameObject fracture = Instantiate(menuManagerScr.ballFracturePrefab, transform.position, transform.rotation);
             soundManager.PlayOneShot(soundManagerScript.topKirilma);
             // The 0.7 s delay leaves the fracture visible before the overlay covers it.
             LeanTween.moveLocal(menuManagerScr.tweenImage.gameObject, new Vector3(0, 0, 0), 0.01f).setDelay(0.7f);
@@ -216,7 +216,7 @@ public class ballScript : MonoBehaviour
                     GetComponent<Rigidbody>().useGravity = true;
 
                     // Reloads the same level: lvNumber was not changed on failure.
-                    GameObject newLevel = (GameObject)Instantiate(menuManagerScr.levels[menuManagerScr.lvNumber - 1], new Vector3(0, 0, 0), menuManagerScr.levelPlatform.transform.rotation);
+                    GameObject newLevel = Instantiate(menuManagerScr.levels[menuManagerScr.lvNumber - 1], new Vector3(0, 0, 0), menuManagerScr.levelPlatform.transform.rotation);
                     newLevel.transform.SetParent(menuManagerScr.levelPlatform.transform);
                     Destroy(fracture.gameObject);
                     LeanTween.alpha(menuManagerScr.tweenImage.GetComponent<RectTransform>(), 0, 0.5f);
@@ -242,7 +242,7 @@ public class ballScript : MonoBehaviour
             GetComponent<SphereCollider>().enabled = false;
             menuManagerScr.lvRestartButton.enabled = false;
             menuManagerScr.lvBackButton.enabled = false;
-            GameObject fracture = (GameObject)Instantiate(menuManagerScr.ballFracturePrefab, transform.position, transform.rotation);
+            GameObject fracture = Instantiate(menuManagerScr.ballFracturePrefab, transform.position, transform.rotation);
             soundManager.PlayOneShot(soundManagerScript.topKirilma);
             LeanTween.moveLocal(menuManagerScr.tweenImage.gameObject, new Vector3(0, 0, 0), 0.01f).setDelay(0.7f);
             LeanTween.alpha(menuManagerScr.tweenImage.GetComponent<RectTransform>(), 1f, 0.5f).setDelay(0.7f).setOnComplete(() =>
@@ -257,7 +257,7 @@ public class ballScript : MonoBehaviour
                     Physics.gravity = new Vector3(0,-9.81f,0);
                     GetComponent<Rigidbody>().useGravity = true;
 
-                    GameObject newLevel = (GameObject)Instantiate(menuManagerScr.levels[menuManagerScr.lvNumber - 1], new Vector3(0, 0, 0), menuManagerScr.levelPlatform.transform.rotation);
+                    GameObject newLevel = Instantiate(menuManagerScr.levels[menuManagerScr.lvNumber - 1], new Vector3(0, 0, 0), menuManagerScr.levelPlatform.transform.rotation);
                     newLevel.transform.SetParent(menuManagerScr.levelPlatform.transform);
                     Destroy(fracture.gameObject);
                     LeanTween.alpha(menuManagerScr.tweenImage.GetComponent<RectTransform>(), 0, 0.5f);
@@ -292,7 +292,7 @@ public class ballScript : MonoBehaviour
             {
                 soundManager.PlayOneShot(soundManagerScript.duscenKacSes);
                 Destroy(col2.gameObject);
-                GameObject newDuscenKac = (GameObject)Instantiate(menuManagerScr.duscenKacPrefab, col2.transform.position, col2.transform.rotation);
+                Instantiate(menuManagerScr.duscenKacPrefab, col2.transform.position, col2.transform.rotation);
 
             });
         }

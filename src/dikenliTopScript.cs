@@ -22,7 +22,7 @@ public class dikenliTopScript : MonoBehaviour {
 			LeanTween.alpha(col2.gameObject,1,0.3f).setOnComplete(()=>
 			{
 				Destroy(col2.gameObject);
-				GameObject newDuscenKac = (GameObject)Instantiate(menuManagerScr.duscenKacPrefab,col2.transform.position,col2.transform.rotation);
+				Instantiate(menuManagerScr.duscenKacPrefab,col2.transform.position,col2.transform.rotation);
 				
 			});
 		}

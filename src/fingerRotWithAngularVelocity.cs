@@ -55,6 +55,6 @@ public class fingerRotWithAngularVelocity : MonoBehaviour {
     }
 
     public float AngleBetweenPoints(Vector3 currentPoint, Vector3 nextPoint) {
-        return (float)(Mathf.Atan2(nextPoint.y - currentPoint.y, nextPoint.x - currentPoint.x) * 180 / Mathf.PI);
+        return Mathf.Atan2(nextPoint.y - currentPoint.y, nextPoint.x - currentPoint.x) * 180 / Mathf.PI;
     }
 }

@@ -63,6 +63,6 @@ public class fingerRotWithRig2d : MonoBehaviour {
     }
 
     public int AngleBetweenPoints(Vector3 currentPoint, Vector3 nextPoint) {
-        return (int)(Mathf.RoundToInt(Mathf.Atan2(nextPoint.y - currentPoint.y, nextPoint.x - currentPoint.x) * 180 / Mathf.PI));
+        return Mathf.RoundToInt(Mathf.Atan2(nextPoint.y - currentPoint.y, nextPoint.x - currentPoint.x) * 180 / Mathf.PI);
     }
 }
