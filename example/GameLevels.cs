@@ -6,7 +6,7 @@ using UnityEngine;
 public static class GameLevels {
     public static GameObject Build(int n, GameObject prefabs, GameScene scene) {
         GameObject level = GameScene.Make("level" + n, prefabs);
-        GameObject ball = GameScene.Make("ball-standart-Prefab", level);
+        GameObject ball = GameScene.Make(GameHost.ballName, level);
         ball.tag = "ball";
         ball.transform.localPosition = new Vector3(0, 3, 0);
         ball.AddComponent<SphereCollider>();
