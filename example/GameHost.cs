@@ -176,7 +176,7 @@ public class GameHost {
         Console.WriteLine("unlocked: " + string.Join(" ", Enumerable.Range(1, GameScene.levelCount)
             .Where(n => LevelButton(n).enabled)));
         Console.WriteLine("loaded: " + (platform.childCount == 0 ? "none" : string.Join(" ", Enumerable.Range(0, platform.childCount).Select(i => platform.GetChild(i).name))));
-        Console.WriteLine("camera: " + Angle(scene.fingerRotation.mainCam.transform.localEulerAngles.z));
+        Console.WriteLine("camera: " + Angle(scene.fingerRotWithAngularVelocity.mainCam.transform.localEulerAngles.z));
         Console.WriteLine("gravity: " + Physics.gravity);
         Console.WriteLine("music: " + (menu.musicButton.GetComponent<Image>().sprite == menu.musicOnSpr ? "on " : "off ") + menu.musicManager.volume);
         Console.WriteLine("sound: " + (menu.soundButton.GetComponent<Image>().sprite == menu.soundOnSpr ? "on " : "off ") + menu.soundManager.volume);

@@ -72,8 +72,8 @@ public static class GameLevels {
                 break;
             case 10:
                 fingerRotation rotation = GameScene.Solid("rotationControl", level, new Vector3(0, 0, 0)).AddComponent<fingerRotation>();
-                rotation.mainCam = scene.fingerRotation.mainCam;
-                rotation.cam2 = scene.fingerRotation.cam2;
+                rotation.mainCam = scene.fingerRotWithAngularVelocity.mainCam;
+                rotation.cam2 = scene.fingerRotWithAngularVelocity.cam2;
                 break;
         }
         return level;

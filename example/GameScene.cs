@@ -13,7 +13,7 @@ public class GameScene {
     public GameObject gameManager;
     public menuManager menuManager;
     public levelManager levelManager;
-    public fingerRotWithAngularVelocity fingerRotation;
+    public fingerRotWithAngularVelocity fingerRotWithAngularVelocity;
     /// <summary>
     /// The buttons that `tap` takes by name, besides the level buttons.
     /// </summary>
@@ -32,7 +32,7 @@ public class GameScene {
         gameManager = Make("gameManager", root);
         menuManager = gameManager.AddComponent<menuManager>();
         levelManager = gameManager.AddComponent<levelManager>();
-        fingerRotation = gameManager.AddComponent<fingerRotWithAngularVelocity>();
+        fingerRotWithAngularVelocity = gameManager.AddComponent<fingerRotWithAngularVelocity>();
 
         GameObject soundManager = Make("soundManager", root);
         AudioSource sound = soundManager.AddComponent<AudioSource>();
@@ -55,8 +55,8 @@ public class GameScene {
         mainCam.transform.localPosition = new Vector3(0, 0, -10);
         GameObject cam2 = Make("cam2", root);
         cam2.transform.localPosition = new Vector3(0, 0, -10);
-        fingerRotation.mainCam = mainCam;
-        fingerRotation.cam2 = cam2.AddComponent<Camera>();
+        fingerRotWithAngularVelocity.mainCam = mainCam;
+        fingerRotWithAngularVelocity.cam2 = cam2.AddComponent<Camera>();
 
         BuildMenu();
         BuildOverlays();
